@@ -5,8 +5,6 @@ using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using System.Xml;
 using System.Collections;
-using Ramco.Foundation.CSharp.Library;
-using Ramco.VW.WC.RTUI;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
 using System.Web;
