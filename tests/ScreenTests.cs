@@ -86,7 +86,7 @@ namespace eomodeo_.Tests
 			Construct(Create(screen), new Hashtable { { "ILBOCode", screen } }, screen);
 		}
 
-		private static void Construct<T>(dynamic oScreen, T items, string screen) where T : IDictionary
+		private static void Construct<T>(dynamic oScreen, T items, string screen) where T : class, IDictionary
 		{
 			T htContextItems = items;
 			ISessionManager ISManager = new SessionManager();
@@ -105,7 +105,7 @@ namespace eomodeo_.Tests
 			oScreen.ResetControls_End(ref htContextItems);
 
 			Assert.Same(items, htContextItems);
-			Assert.Equal(1, htContextItems.Count);
+			Assert.Single(htContextItems);
 			Assert.Equal(screen, htContextItems["ILBOCode"]);
 		}
 
