@@ -2,7 +2,6 @@
 // each named screen class from the library and calls its hooks in the runtime's order.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Web;
