@@ -1861,9 +1861,9 @@ namespace eomodeo_
         {
             try
             {
-                ISessionManager l = (ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]);
+                ISessionManager ISManager = (ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]);
                 IMessage msgObj;
-                msgObj = l.GetMessageObject();
+                msgObj = ISManager.GetMessageObject();
                 // Arguments go as error number, message text and method label, then an empty
                 // string and "5". Keep this order, because the catch blocks pass code and label in
                 // a fixed layout and the message list shows them as given.
