@@ -2892,11 +2892,11 @@ public class eomodeopubadl : IILBO, IContext,IIlboCallOut
 	      		// here or on the line above and swallowed below, so the message is dropped without
 	      		// any report. An entry of another type fails the cast and is swallowed the same
 	      		// way.
-	      		IMessage oException = oISM.GetMessageObject();
+	      		IMessage oMessage = oISM.GetMessageObject();
           		// Arguments go in the order message number, message text, source method, then an
           		// empty detail. The source is the signature text the caller built. The last
           		// argument is the same for every message this class records.
-          		oException.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+          		oMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch (Exception)
 			{
