@@ -160,9 +160,9 @@ namespace eomodeo_
 			    try
 			    {
 				    // true lets the task go on; no task is handled here.
-				    bool b = true;
+				    bool bContinue = true;
 				  
-                    return b;
+                    return bContinue;
 				    
 			    }
 			    catch (Exception e)
@@ -357,14 +357,14 @@ namespace eomodeo_
 				    // The default context value here is the boxed bool true, not null. Any name
 				    // without a case of its own yields true, which differs from the
 				    // GetContextValue_Start and _End hooks, whose default is null.
-				    object soReturn = true;
+				    object oReturn = true;
 				    switch (sContextName)
 				    {
 					  
 					}
 
 
-				    return soReturn;
+				    return oReturn;
 			    }
 			    catch (Exception e)
 			    {
@@ -2320,14 +2320,14 @@ namespace eomodeo_
 			    try
 			    {
 				    // The default is null for every name, since the switch has no cases.
-				    object soReturn = null;
+				    object oReturn = null;
 
 				    switch (sContextName)
 				    {
 					
 						
 				    }
-				    return soReturn;
+				    return oReturn;
 				  
 			    }
 			    catch (Exception e)
@@ -2346,14 +2346,14 @@ namespace eomodeo_
                 try
                 {
                     // The default is null for every name, since the switch has no cases.
-                    object soReturn = null;
+                    object oReturn = null;
 
                     switch (sContextName)
                     {
 
 
                     }
-                    return soReturn;
+                    return oReturn;
 
                 }
                 catch (Exception e)
@@ -2374,14 +2374,14 @@ namespace eomodeo_
 			    try
 			    {
 				    // The default is null for every name, since the switch has no cases.
-				    object soReturn = null;
+				    object oReturn = null;
 
 				    switch (sContextName)
 				    {
 
 				    }
 
-				    return soReturn;
+				    return oReturn;
 			    }
 			    catch (Exception e)
 			    {
@@ -2399,14 +2399,14 @@ namespace eomodeo_
                 try
                 {
                     // The default is null for every name, since the switch has no cases.
-                    object soReturn = null;
+                    object oReturn = null;
 
                     switch (sContextName)
                     {
 
                     }
 
-                    return soReturn;
+                    return oReturn;
                 }
                 catch (Exception e)
                 {
